@@ -65,9 +65,9 @@ namespace EvraNor.Tests
             ResultsWND results = (ResultsWND)grid.FindForm();
             MethodInfo mouseClick = typeof(Control).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance);
 
-            // A left click on a cell selects its whole row, which the menu items act on.
             string removed = (string)grid.Rows[0].Cells[1].Value;
             string deleted = (string)grid.Rows[1].Cells[1].Value;
+            // A left click on a cell selects its whole row, which the menu items act on.
             grid.ClearSelection();
             grid.Rows[0].Cells[0].Selected = true;
             mouseClick.Invoke(grid, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });

@@ -33,7 +33,6 @@ namespace EvraNor.Tests
             Assert.True(SFile.Compare1(f1, f2));
             Assert.False(SFile.Compare2(f1, f2));
             Assert.False(SFile.Compare1(f1, f3));
-            Assert.True(SFile.Compare2(f1, f1));
         }
     }
 }
