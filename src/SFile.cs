@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Text;
 
 namespace EvraNor
 {
@@ -16,11 +17,11 @@ namespace EvraNor
         public static List<SFile> SuspectList = new List<SFile>();
 
         /// <summary>
-        /// Adds every file under folderPath, including all subfolders.
+        /// Adds every file in folderPath, and with recursive also those in all its subfolders.
         /// </summary>
         public static void AddFolderToSuspectList(string folderPath, bool recursive)
         {
-            var files = Directory.GetFiles(folderPath, "*.*", SearchOption.AllDirectories);
+            var files = Directory.GetFiles(folderPath, "*.*", recursive ? SearchOption.AllDirectories : SearchOption.TopDirectoryOnly);
             foreach (string path in files)
             {
                 SFile file = new SFile();
@@ -49,12 +50,13 @@ namespace EvraNor
 
         /// <summary>
         /// True when the first 512 characters read are equal and neither reader ended before the
-        /// other. Characters are decoded by StreamReader.
+        /// other. Each byte is read as one Latin-1 character, so files that differ in any byte
+        /// differ here.
         /// </summary>
         public static bool Compare1(SFile f1, SFile f2)
         {
-            StreamReader r1 = new StreamReader(f1.path);
-            StreamReader r2 = new StreamReader(f2.path);
+            using StreamReader r1 = new StreamReader(f1.path, Encoding.GetEncoding("iso-8859-1"), false);
+            using StreamReader r2 = new StreamReader(f2.path, Encoding.GetEncoding("iso-8859-1"), false);
             bool flag = false;
             for (int i = 0; !r1.EndOfStream && !r2.EndOfStream && i < 512; i++)
             {
@@ -80,8 +82,8 @@ namespace EvraNor
         /// </summary>
         public static bool Compare2(SFile f1, SFile f2)
         {
-            StreamReader r1 = new StreamReader(f1.path);
-            StreamReader r2 = new StreamReader(f2.path);
+            using StreamReader r1 = new StreamReader(f1.path, Encoding.GetEncoding("iso-8859-1"), false);
+            using StreamReader r2 = new StreamReader(f2.path, Encoding.GetEncoding("iso-8859-1"), false);
             bool flag = false;
             while (!r1.EndOfStream && !r2.EndOfStream)
             {
