@@ -35,7 +35,7 @@ namespace EvraNor.Tests
             Scan.Write(dir, "sub/b.txt", "same content");
             Scan.Write(dir, "c.txt", "other conten");
             Scan.Write(dir, "d.txt", "unique");
-            // Bytes that are no valid UTF-8 must still tell these two apart.
+            // These differ only in bytes that are not valid UTF-8, so they must not match.
             File.WriteAllBytes(Path.Combine(dir, "e.bin"), new byte[] { 0xFF, 0x41 });
             File.WriteAllBytes(Path.Combine(dir, "f.bin"), new byte[] { 0xFE, 0x41 });
 
