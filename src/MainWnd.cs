@@ -125,7 +125,7 @@ namespace EvraNor
                     }
                     // Percentage of files processed. With 200 files at index 50, 50 / 200 * 100
                     // gives 25.
-                    work.ProgressBar.Value = (int)((float)i1 / (float)SFile.SuspectList.Count * 100);
+                    work.ProgressBar.Value = (int)((float)i1 / SFile.SuspectList.Count * 100);
                     work.Refresh();
                 }
             }
@@ -171,7 +171,7 @@ namespace EvraNor
                     {
                         wnd.AddFile(SFile.SuspectList[i1]);
                     }
-                    work.ProgressBar.Value = (int)((float)i1 / (float)SFile.SuspectList.Count * 100);
+                    work.ProgressBar.Value = (int)((float)i1 / SFile.SuspectList.Count * 100);
                     work.Refresh();
                 }
             }
@@ -213,7 +213,7 @@ namespace EvraNor
                     {
                         wnd.AddFile(SFile.SuspectList[i1]);
                     }
-                    work.ProgressBar.Value = (int)((float)i1 / (float)SFile.SuspectList.Count * 100);
+                    work.ProgressBar.Value = (int)((float)i1 / SFile.SuspectList.Count * 100);
                     work.Refresh();
                 }
             }
